@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace SoldeVan
+{
+    [DataContract]
+    public class PrintPicklistRequest : WCFTGenericPrintRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace SoldeVan
+{
+    [DataContract]
+    public class GetCustomerResponseItem
+    {
+    }
+}
