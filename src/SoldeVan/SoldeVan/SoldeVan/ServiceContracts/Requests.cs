@@ -4,6 +4,11 @@ using System.ComponentModel;
 
 namespace SoldeVan
 {
+    public interface IGenericRequest
+    {
+        string AccessKey { get; set; }
+    }
+
     public interface IGenericResponse
     {
         string ErrorMessage { get; set; }
