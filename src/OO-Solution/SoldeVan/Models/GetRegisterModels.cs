@@ -31,6 +31,7 @@ namespace SoldeVan
     [KnownType(typeof(GetRegistterResponseItemSeller))]
     [KnownType(typeof(GetRegisterResponseItemCountry))]
     [KnownType(typeof(GetRegisterResponseItemUnits))]
+    [KnownType(typeof(GetRegisterResponseItemPackageType))]
     [KnownType(typeof(GetRegisterResponseItemCurrency))]
     [KnownType(typeof(GetRegisterResponseItemDispatcher))]
     [KnownType(typeof(GetRegisterResponseItemWayOfDelivery))]
