@@ -49,7 +49,7 @@ namespace SoldeVan.Example
         private static CreateOrderRequestRows ParseRow(string arg)
         {
             var parts = arg.Split(':');
-            return new CreateOrderRequestRows { ArticleNr = parts[0], QtyOrdered = decimal.Parse(parts[1], CultureInfo.InvariantCulture) };
+            return new CreateOrderRequestRows { ArticleNr = parts[0], QtyOrdered = decimal.Parse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture) };
         }
     }
 }
