@@ -26,7 +26,7 @@ namespace SoldeVan
             return new GetOrderResponse
             {
                 OrderHead = new OrderHead { ordernr = req.OrderNr, kundnr = order.CustomerNr, levdatum = order.DeliveryDate },
-                OrderRows = order.Rows.Select(row => new OrderRow { artnr = row.ArticleNr, antal = (double)row.QtyOrdered.GetValueOrDefault(), text = row.Text }).ToArray()
+                OrderRows = (order.Rows ?? new List<CreateOrderRequestRows>()).Select(row => new OrderRow { artnr = row.ArticleNr, antal = (double)row.QtyOrdered.GetValueOrDefault(), text = row.Text }).ToArray()
             };
         }
 
